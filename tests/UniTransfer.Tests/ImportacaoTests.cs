@@ -27,5 +27,43 @@ namespace UniTransfer.Tests
             Assert.Contains("Movido: b.exp", Grade(f));
             Assert.Contains("Destino: " + Path.Combine(destino, "b.exp"), Registro(".txt"));
         }
+
+        private Form1 AbreComImportacao(string origem, string destino)
+        {
+            Form1 f = Abre();
+            Campo<CheckBox>(f, "cboHabilitaExp").Checked = false;
+            Campo<TextBox>(f, "txtPasta").Text = origem;
+            Campo<TextBox>(f, "txtPastaDest").Text = destino;
+            Clica(f, "btRecImp");
+            return f;
+        }
+
+        [Fact]
+        public void ArquivoCriadoNaPastaMonitoradaEMovidoPeloEvento()
+        {
+            string origem = NovaPasta(), destino = NovaPasta();
+            Form1 f = AbreComImportacao(origem, destino);
+
+            File.WriteAllText(Path.Combine(origem, "vivo.exp"), "x");
+
+            Assert.True(Espera(() => File.Exists(Path.Combine(destino, "vivo.exp"))));
+            Assert.Contains("Criação: " + Path.Combine(origem, "vivo.exp"), Grade(f));
+            Assert.Contains("** ------- Importação ------- **", Grade(f));
+            Assert.Contains("Criação: " + Path.Combine(origem, "vivo.exp"), Registro(".txt"));
+        }
+
+        [Fact]
+        public void FalhaAoMoverNoEventoVaiParaOArquivoErr()
+        {
+            string origem = NovaPasta(), destino = NovaPasta();
+            Form1 f = AbreComImportacao(origem, destino);
+            Directory.Delete(destino);
+
+            File.WriteAllText(Path.Combine(origem, "falha.exp"), "x");
+
+            Assert.True(Espera(() => Registro(".err").Contains(Path.Combine(destino, "falha.exp"))));
+            Assert.True(File.Exists(Path.Combine(origem, "falha.exp")));
+            Assert.False(f.IsDisposed);
+        }
     }
 }

@@ -58,10 +58,21 @@ namespace UniTransfer.Tests
         {
             Control[] botao = f.Controls.Find(nome, true);
             if (botao.Length > 0)
+            {
+                // A button on the tab that is not shown cannot be clicked: show its tab first.
+                TabPage aba = (TabPage)botao[0].Parent.Parent;
+                ((TabControl)aba.Parent).SelectedTab = aba;
                 ((Button)botao[0]).PerformClick();
+            }
             else
-                f.MainMenuStrip.Items.Find(nome, true)[0].PerformClick();
+                Item(f.MainMenuStrip.Items, nome).PerformClick();
             Application.DoEvents();
+        }
+
+        private static ToolStripItem Item(ToolStripItemCollection itens, string nome)
+        {
+            return itens.Cast<ToolStripItem>().Select(i => i.Name == nome ? i
+                : i is ToolStripMenuItem m ? Item(m.DropDownItems, nome) : null).FirstOrDefault(i => i != null);
         }
 
         protected static bool Espera(Func<bool> condicao, int segundos = 20)
