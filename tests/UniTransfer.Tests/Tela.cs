@@ -92,9 +92,9 @@ namespace UniTransfer.Tests
                 .Where(r => !r.IsNewRow).Select(r => (string)r.Cells[2].Value).ToArray();
         }
 
-        protected static string Registro(string extensao)
+        protected static string Registro(string extensao, string pasta = null)
         {
-            string arquivo = Path.Combine(Application.StartupPath, "Registros",
+            string arquivo = Path.Combine(pasta ?? Application.StartupPath, "Registros",
                 DateTime.Now.ToShortDateString().Replace("/", "-") + extensao);
             return File.Exists(arquivo) ? File.ReadAllText(arquivo) : "";
         }
