@@ -14,10 +14,9 @@ namespace UniTransfer
     {
         string PastaExecutavel = Application.StartupPath;
         /// <summary>
-        /// This is a relative name, so it resolves against the current working directory, which
-        /// need not be PastaExecutavel.
+        /// Beside the executable, so a start from another working directory finds it too.
         /// </summary>
-        public string arquivoXML = "Configuracoes.xml"; //Variavel com o nome do arquivo de configurações XML.
+        public string arquivoXML = Path.Combine(Application.StartupPath, "Configuracoes.xml"); //Variavel com o nome do arquivo de configurações XML.
         public string aviso;
         /// <summary>
         /// This instance is replaced when InitializeComponent assigns a new watcher whose
@@ -476,15 +475,15 @@ namespace UniTransfer
         }
 
         /// <summary>
-        /// Reads a fixed relative file name, not arquivoXML. If there are several Configuracoes
-        /// elements, the last one wins. A missing child element throws, and Convert.ToBoolean
-        /// accepts only "true" or "false" in any case, which is what XElement writes for a bool.
+        /// Reads arquivoXML. If there are several Configuracoes elements, the last one wins. A
+        /// missing child element throws, and Convert.ToBoolean accepts only "true" or "false" in any
+        /// case, which is what XElement writes for a bool.
         /// </summary>
         private void CarregaConfiguracoes() // Este metodo le o arquivo Configuracoes.xml e define as configurações armazenadas nele!
         {
             try
             {
-                string strXMLArquivo = "Configuracoes.xml";
+                string strXMLArquivo = arquivoXML;
 
                 if (File.Exists(strXMLArquivo))
                 {

@@ -22,7 +22,7 @@ namespace UniTransfer.Tests
                 new XElement("HabilitadoImp", true), new XElement("pastaMonitExp", monitorada),
                 new XElement("pastaOrigExp", origem), new XElement("pastaDestExp", expDest),
                 new XElement("FiltroExp", "ok.flg"), new XElement("SubDiretoriosExp", true),
-                new XElement("HabilitadoExp", true))).Save("Configuracoes.xml");
+                new XElement("HabilitadoExp", true))).Save(Configuracoes);
 
             Form1 f = Abre();
 
@@ -51,9 +51,9 @@ namespace UniTransfer.Tests
 
             foreach (string botao in new[] { "btRecImp", "button2", "salvarConfiguraçõesToolStripMenuItem" })
             {
-                File.Delete("Configuracoes.xml");
+                File.Delete(Configuracoes);
                 Clica(f, botao);
-                Assert.True(File.Exists("Configuracoes.xml"), botao);
+                Assert.True(File.Exists(Configuracoes), botao);
             }
             Assert.Equal(new[] { "Configurações", "Configurações", "Aviso" }, Caixas);
 
@@ -74,7 +74,7 @@ namespace UniTransfer.Tests
             Form1 f = Abre();
 
             Clica(f, "salvarConfiguraçõesToolStripMenuItem");
-            Assert.False(File.Exists("Configuracoes.xml"));
+            Assert.False(File.Exists(Configuracoes));
             Assert.Equal(new[] { "Erro! Configurações de Pasta" }, Caixas);
             Assert.Equal("Informe uma pasta para Monitorar a Exportação.Informe uma pasta de Origem da Exportação."
                 + "Informe uma pasta de Destino da Exportação.", f.aviso);

@@ -8,8 +8,9 @@ using System.Windows.Forms;
 namespace UniTransfer.Tests
 {
     /// <summary>
-    /// Runs each test in a working folder of its own (Configuracoes.xml is relative), shows Form1
-    /// as the program does, answers its message boxes and closes every window at the end.
+    /// Runs each test in a working folder of its own, away from the program's folder that holds
+    /// Configuracoes.xml (removed before and after each test), shows Form1 as the program does,
+    /// answers its message boxes and closes every window at the end.
     /// </summary>
     public abstract class Tela : IDisposable
     {
@@ -17,9 +18,11 @@ namespace UniTransfer.Tests
         protected readonly List<string> Caixas = new List<string>();
         private readonly System.Windows.Forms.Timer respondedor = new System.Windows.Forms.Timer { Interval = 100 };
         protected DialogResult Resposta = DialogResult.OK;
+        protected static readonly string Configuracoes = Path.Combine(Application.StartupPath, "Configuracoes.xml");
 
         protected Tela()
         {
+            File.Delete(Configuracoes);
             Environment.CurrentDirectory = Trabalho;
             respondedor.Tick += (s, e) =>
             {
@@ -103,6 +106,7 @@ namespace UniTransfer.Tests
         {
             respondedor.Stop();
             respondedor.Dispose();
+            File.Delete(Configuracoes);
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Dispose();
             Application.DoEvents();

@@ -13,11 +13,12 @@ namespace UniTransfer.frm
         }
 
         /// <summary>
-        /// Lists the settings saved by Form1.SalvarConfiguracoes, read from the same relative file.
+        /// Lists the settings saved by Form1.SalvarConfiguracoes, read from the same file
+        /// beside the executable.
         /// </summary>
         private void frmConfig_Load(object sender, EventArgs e)
         {
-            string strXMLArquivo = "Configuracoes.xml";
+            string strXMLArquivo = Path.Combine(Application.StartupPath, "Configuracoes.xml");
 
             if (File.Exists(strXMLArquivo))
             {
