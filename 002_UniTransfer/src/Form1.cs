@@ -398,7 +398,7 @@ namespace UniTransfer
 
                 Boolean contiver = false;
 
-                if (Directory.Exists(origemExp2))
+                if (Directory.Exists(origemExp) && Directory.Exists(origemExp2))
                 {
                     string[] files = Directory.GetFiles(origemExp);
 
@@ -536,7 +536,10 @@ namespace UniTransfer
             {
                 if (ValidaCamposExportacao(textPastaExp.Text, textPstOrigem.Text, textPastaDest.Text))
                 {
-                    filesisw2.Path = textPastaExp.Text;
+                    if (Directory.Exists(textPastaExp.Text))
+                    {
+                        filesisw2.Path = textPastaExp.Text;
+                    }
                     filesisw2.Filter = textFilter.Text;
                     filesisw2.NotifyFilter = NotifyFilters.FileName | NotifyFilters.DirectoryName | NotifyFilters.CreationTime;
                     // Path and Filter are set before raising is enabled, so watching starts on the
@@ -564,7 +567,11 @@ namespace UniTransfer
             {
                 if (ValidaCamposImportacao(txtPasta.Text, txtPastaDest.Text))
                 {
-                    fsw.Path = txtPasta.Text;
+                    // A disabled tab is not validated, so its folder may be missing.
+                    if (Directory.Exists(txtPasta.Text))
+                    {
+                        fsw.Path = txtPasta.Text;
+                    }
                     fsw.Filter = txtFiltro.Text;
                     fsw.NotifyFilter = NotifyFilters.FileName | NotifyFilters.DirectoryName | NotifyFilters.CreationTime;
                     fsw.EnableRaisingEvents = cboHabilitaEventos.Checked;

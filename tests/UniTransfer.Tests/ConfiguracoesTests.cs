@@ -33,6 +33,19 @@ namespace UniTransfer.Tests
             Assert.True(File.Exists(Path.Combine(expDest, "b.txt")));
             Assert.False(File.Exists(Path.Combine(monitorada, "OK.FLG")));
             Assert.Empty(Caixas);
+
+            // A disabled side whose folder is gone, and an enabled side whose watched folder is gone.
+            XElement salvo = XElement.Load(Configuracoes);
+            salvo.Element("Configuracoes").SetElementValue("HabilitadoImp", false);
+            salvo.Element("Configuracoes").SetElementValue("pastaOrigImp", Path.Combine(Trabalho, "sumiu"));
+            salvo.Element("Configuracoes").SetElementValue("pastaMonitExp", Path.Combine(Trabalho, "sumiu"));
+            salvo.Save(Configuracoes);
+
+            Form1 g = Abre();
+
+            // Mono may run Load a second time here, so the box may come twice.
+            Assert.Equal(new[] { "Erro! Configurações de Pasta" }, Caixas.Distinct());
+            Assert.True(g.Visible);
         }
 
         [Fact]
