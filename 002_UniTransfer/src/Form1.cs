@@ -331,10 +331,9 @@ namespace UniTransfer
 
                         bool vPerm = false;
 
-                        // Retries the same file every 3 seconds until it can be opened, with no
-                        // upper limit, so a file that never becomes readable keeps this loop, and
-                        // the thread running it, waiting.
-                        while (vPerm == false)
+                        // Retries the same file every 3 seconds while another program holds it,
+                        // and gives it up once it is gone.
+                        while (vPerm == false && File.Exists(file))
                         {
 
                             // Succeeds only when the file can be opened for reading while sharing
@@ -702,8 +701,8 @@ namespace UniTransfer
         }
 
         /// <summary>
-        /// Any failure, including a missing file or denied access, returns false, not only a file
-        /// held by another process.
+        /// A file held by another process, or one that is gone, returns false. Any other failure,
+        /// such as denied access, is thrown to the caller.
         /// </summary>
         public static bool VerficaArquivo(String arquivo)
         {
@@ -716,7 +715,7 @@ namespace UniTransfer
                     f.Close();
                 }
             }
-            catch
+            catch (IOException)
             {
                 fileok = false;
             }

@@ -1,5 +1,7 @@
 using System.IO;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -26,6 +28,25 @@ namespace UniTransfer.Tests
             Assert.Contains("Movido: a.exp", Grade(f));
             Assert.Contains("Movido: b.exp", Grade(f));
             Assert.Contains("Destino: " + Path.Combine(destino, "b.exp"), Registro(".txt"));
+        }
+
+        [Fact]
+        public void ArquivoQueSomeEnquantoEsperaEDeixadoEOsOutrosSaoMovidos()
+        {
+            string origem = NovaPasta(), destino = NovaPasta(), preso = Path.Combine(origem, "preso.exp");
+            File.WriteAllText(Path.Combine(origem, "livre.exp"), "x");
+            FileStream escrita = new FileStream(preso, FileMode.Create, FileAccess.Write, FileShare.None);
+            // The writer removes the file while moveArquivo waits for it, and writes it again only
+            // after moveArquivo should have given it up.
+            Task.Run(() => { Thread.Sleep(3000); escrita.Dispose(); File.Delete(preso); Thread.Sleep(6000); File.WriteAllText(preso, "x"); });
+            Form1 f = Abre();
+            Campo<TextBox>(f, "txtPasta").Text = origem;
+            Campo<TextBox>(f, "txtPastaDest").Text = destino;
+
+            f.moveArquivo();
+
+            Assert.True(File.Exists(Path.Combine(destino, "livre.exp")));
+            Assert.False(File.Exists(Path.Combine(destino, "preso.exp")));
         }
 
         private Form1 AbreComImportacao(string origem, string destino)
