@@ -431,9 +431,9 @@ namespace UniTransfer
 
                             File.Move(file, vArquivoModExp);
 
-                            if ((!File.Exists(origemExp2)) && (File.Exists(vArquivoModExp)))
+                            if ((!File.Exists(file)) && (File.Exists(vArquivoModExp)))
                             {
-                                eventoMovido(vArquivoMovidoExp, origemExp2, vArquivoModExp);
+                                eventoMovido(vArquivoMovidoExp, file, vArquivoModExp);
                             }
                         }
                     }
