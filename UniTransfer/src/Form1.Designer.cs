@@ -94,7 +94,7 @@ namespace UniTransfer
             this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
             this.textFilter = new System.Windows.Forms.TextBox();
-            this.filesisw2 = new System.IO.FileSystemWatcher();
+            this.fswExp = new System.IO.FileSystemWatcher();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.menuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.salvarConfiguraçõesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -125,7 +125,7 @@ namespace UniTransfer
             this.limpaGrid = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.fsw)).BeginInit();
             this.groupBox2.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.filesisw2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fswExp)).BeginInit();
             this.menuStrip1.SuspendLayout();
             this.tabControl1.SuspendLayout();
             this.tabPage1.SuspendLayout();
@@ -227,7 +227,7 @@ namespace UniTransfer
             this.button2.Size = new System.Drawing.Size(42, 36);
             this.button2.TabIndex = 8;
             this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click_1);
+            this.button2.Click += new System.EventHandler(this.button2_Click);
             // 
             // textPastaExp
             // 
@@ -300,11 +300,11 @@ namespace UniTransfer
             this.textFilter.TabIndex = 3;
             this.textFilter.Text = "ok.flg";
             // 
-            // filesisw2
+            // fswExp
             // 
-            this.filesisw2.EnableRaisingEvents = true;
-            this.filesisw2.SynchronizingObject = this;
-            this.filesisw2.Created += new System.IO.FileSystemEventHandler(this.filesisw2_Created);
+            this.fswExp.EnableRaisingEvents = true;
+            this.fswExp.SynchronizingObject = this;
+            this.fswExp.Created += new System.IO.FileSystemEventHandler(this.fswExp_Created);
             // 
             // menuStrip1
             // 
@@ -472,7 +472,7 @@ namespace UniTransfer
             this.btRecImp.Size = new System.Drawing.Size(42, 36);
             this.btRecImp.TabIndex = 8;
             this.btRecImp.UseVisualStyleBackColor = true;
-            this.btRecImp.Click += new System.EventHandler(this.button2_Click);
+            this.btRecImp.Click += new System.EventHandler(this.btRecImp_Click);
             // 
             // txtPasta
             // 
@@ -596,7 +596,7 @@ namespace UniTransfer
             ((System.ComponentModel.ISupportInitialize)(this.fsw)).EndInit();
             this.groupBox2.ResumeLayout(false);
             this.groupBox2.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.filesisw2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fswExp)).EndInit();
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.tabControl1.ResumeLayout(false);

@@ -20,10 +20,10 @@ namespace UniTransfer
         public string aviso;
         /// <summary>
         /// This instance is replaced when InitializeComponent assigns a new watcher whose
-        /// SynchronizingObject is the form. The same happens to filesisw2.
+        /// SynchronizingObject is the form. The same happens to fswExp.
         /// </summary>
         FileSystemWatcher fsw = new FileSystemWatcher(); //Classe que vai monitorar a pasta.
-        FileSystemWatcher filesisw2 = new FileSystemWatcher(); //Instancia da Classe de exportação.
+        FileSystemWatcher fswExp = new FileSystemWatcher(); //Instancia da Classe de exportação.
         XElement doc;
         ContextMenu trayMenu;
 
@@ -92,17 +92,13 @@ namespace UniTransfer
             }
         }
 
-        /// <summary>
-        /// Wired to btRecImp on the import tab. button2_Click_1 is wired to button2 on the export
-        /// tab.
-        /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void btRecImp_Click(object sender, EventArgs e)
         {
             DefineConfigImportacao(false);  //Defini uma nova configuração, e avisa que foi configurado.
             SalvarConfiguracoes(true);
         }
 
-        private void button2_Click_1(object sender, EventArgs e)
+        private void button2_Click(object sender, EventArgs e)
         {
             DefineConfigExportacao(false);
             SalvarConfiguracoes(true);
@@ -274,7 +270,7 @@ namespace UniTransfer
         /// Raised when the trigger file (textFilter, "ok.flg" by default) is created in the
         /// monitored export folder.
         /// </summary>
-        private void filesisw2_Created(object sender, FileSystemEventArgs e)
+        private void fswExp_Created(object sender, FileSystemEventArgs e)
         {
             try
             {
@@ -537,14 +533,14 @@ namespace UniTransfer
                 {
                     if (Directory.Exists(textPastaExp.Text))
                     {
-                        filesisw2.Path = textPastaExp.Text;
+                        fswExp.Path = textPastaExp.Text;
                     }
-                    filesisw2.Filter = textFilter.Text;
-                    filesisw2.NotifyFilter = NotifyFilters.FileName | NotifyFilters.DirectoryName | NotifyFilters.CreationTime;
+                    fswExp.Filter = textFilter.Text;
+                    fswExp.NotifyFilter = NotifyFilters.FileName | NotifyFilters.DirectoryName | NotifyFilters.CreationTime;
                     // Path and Filter are set before raising is enabled, so watching starts on the
                     // new folder.
-                    filesisw2.EnableRaisingEvents = cboHabilitaExp.Checked;
-                    filesisw2.IncludeSubdirectories = cboSubDir.Checked;
+                    fswExp.EnableRaisingEvents = cboHabilitaExp.Checked;
+                    fswExp.IncludeSubdirectories = cboSubDir.Checked;
 
                     Control.CheckForIllegalCrossThreadCalls = false;
 
