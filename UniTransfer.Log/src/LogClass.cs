@@ -70,14 +70,12 @@ namespace UniTransfer.Log
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
 
             int Con = 0;
-            string Palavra;
 
             // A rectangular array is enumerated row by row, so with three columns each row becomes
             // one line; any other width splits rows across lines.
             foreach (var item in InfoConverter)
             {
-                Palavra = item;
-                sb.Append(" " + Palavra + " ");
+                sb.Append(" " + item + " ");
                 Con++;
                 if (Con == 3)
                 {

@@ -171,8 +171,7 @@ namespace UniTransfer
         private void brwImpMon_Click(object sender, EventArgs e)
         {
             FolderBrowserDialog folderBrowserDlg = new FolderBrowserDialog();
-            String selectedPath = txtPasta.Text.ToString();
-            folderBrowserDlg.SelectedPath = selectedPath;
+            folderBrowserDlg.SelectedPath = txtPasta.Text;
             folderBrowserDlg.Description = "Selecione a pasta para Monitorar a Importação.";
 
             if (folderBrowserDlg.ShowDialog(this) == DialogResult.OK)
@@ -184,8 +183,7 @@ namespace UniTransfer
         private void brwImpDest_Click(object sender, EventArgs e)
         {
             FolderBrowserDialog folderBrowserDlg = new FolderBrowserDialog();
-            String selectedPath = txtPastaDest.Text.ToString();
-            folderBrowserDlg.SelectedPath = selectedPath;
+            folderBrowserDlg.SelectedPath = txtPastaDest.Text;
             folderBrowserDlg.Description = "Selecione a pasta de destino dos arquivos de Importação.";
 
             if (folderBrowserDlg.ShowDialog(this) == DialogResult.OK)
@@ -197,8 +195,7 @@ namespace UniTransfer
         private void brwExpMon_Click(object sender, EventArgs e)
         {
             FolderBrowserDialog folderBrowserDlg = new FolderBrowserDialog();
-            String selectedPath = textPastaExp.Text.ToString();
-            folderBrowserDlg.SelectedPath = selectedPath;
+            folderBrowserDlg.SelectedPath = textPastaExp.Text;
             folderBrowserDlg.Description = "Selecione a pasta para Monitorar a Exportação";
 
             if (folderBrowserDlg.ShowDialog(this) == DialogResult.OK)
@@ -210,8 +207,7 @@ namespace UniTransfer
         private void brwExpDest_Click(object sender, EventArgs e)
         {
             FolderBrowserDialog folderBrowserDlg = new FolderBrowserDialog();
-            String selectedPath = textPastaDest.Text.ToString();
-            folderBrowserDlg.SelectedPath = selectedPath;
+            folderBrowserDlg.SelectedPath = textPastaDest.Text;
             folderBrowserDlg.Description = "Selecione a pasta de Destino dos arquivos de Exportação";
 
             if (folderBrowserDlg.ShowDialog(this) == DialogResult.OK)
@@ -223,8 +219,7 @@ namespace UniTransfer
         private void btOrigExp_Click(object sender, EventArgs e)
         {
             FolderBrowserDialog folderBrowserDlg = new FolderBrowserDialog();
-            String selectedPath = textPstOrigem.Text.ToString();
-            folderBrowserDlg.SelectedPath = selectedPath;
+            folderBrowserDlg.SelectedPath = textPstOrigem.Text;
             folderBrowserDlg.Description = "Selecione a pasta de Origem dos arquivos de Exportação";
 
             if (folderBrowserDlg.ShowDialog(this) == DialogResult.OK)
@@ -250,8 +245,8 @@ namespace UniTransfer
                 // Four rows by three columns. The columns follow the grid's Data, Hora and
                 // Notificação columns, and all four rows share the same timestamp.
                 string[,] dadosNotificacao = new string[4, 3] { {vDataEvento, vHoraEvento , "** ------- Importação ------- **" },
-                                                         {vDataEvento, vHoraEvento , "Criação: " + e.FullPath.ToString() },
-                                                         {vDataEvento, vHoraEvento , "Nome: " + e.Name.ToString() },
+                                                         {vDataEvento, vHoraEvento , "Criação: " + e.FullPath },
+                                                         {vDataEvento, vHoraEvento , "Nome: " + e.Name },
                                                          {vDataEvento, vHoraEvento , "Evento: " + e.ChangeType.ToString() }
                                                        };
 
@@ -280,8 +275,8 @@ namespace UniTransfer
                 vHoraEvento = DateTime.Now.ToLongTimeString();
 
                 string[,] dadosNotificacao = new string[4, 3] { {vDataEvento, vHoraEvento , "** ------- Exportação ------- **" },
-                                                         {vDataEvento, vHoraEvento , "Criação: " + e.FullPath.ToString() },
-                                                         {vDataEvento, vHoraEvento , "Nome: " + e.Name.ToString() },
+                                                         {vDataEvento, vHoraEvento , "Criação: " + e.FullPath },
+                                                         {vDataEvento, vHoraEvento , "Nome: " + e.Name },
                                                          {vDataEvento, vHoraEvento , "Evento: " + e.ChangeType.ToString() }
                                                        };
 
@@ -449,15 +444,15 @@ namespace UniTransfer
         {
             try
             {
-                string vDataEvento, VHoraCri;
+                string vDataEvento, vHoraEvento;
 
                 vDataEvento = DateTime.Now.ToShortDateString();
-                VHoraCri = DateTime.Now.ToLongTimeString();
+                vHoraEvento = DateTime.Now.ToLongTimeString();
 
-                string[,] dadosNotificacao = new string[4, 3] { {vDataEvento, VHoraCri , "** ------- Movido Arquivo ------- **" },
-                                                         {vDataEvento, VHoraCri , "Movido: " + arquivo },
-                                                         {vDataEvento, VHoraCri , "Origem: " + arquivoOrig},
-                                                         {vDataEvento, VHoraCri , "Destino: " + arquivoDest }
+                string[,] dadosNotificacao = new string[4, 3] { {vDataEvento, vHoraEvento , "** ------- Movido Arquivo ------- **" },
+                                                         {vDataEvento, vHoraEvento , "Movido: " + arquivo },
+                                                         {vDataEvento, vHoraEvento , "Origem: " + arquivoOrig},
+                                                         {vDataEvento, vHoraEvento , "Destino: " + arquivoDest }
                                                        };
 
                 this.adicionainfoGrid(dadosNotificacao);
@@ -478,9 +473,7 @@ namespace UniTransfer
         {
             try
             {
-                string strXMLArquivo = arquivoXML;
-
-                if (File.Exists(strXMLArquivo))
+                if (File.Exists(arquivoXML))
                 {
                     //Verifica se o arquivo XML existe.
 
@@ -488,7 +481,7 @@ namespace UniTransfer
 
                     //Propriedades para ler o arquivo XML
                     XmlDocument doc = new XmlDocument();
-                    doc.Load(strXMLArquivo);
+                    doc.Load(arquivoXML);
                     XmlNodeList listConfigImp = doc.GetElementsByTagName("Configuracoes");
 
                     foreach (XmlNode node in listConfigImp)
