@@ -154,7 +154,7 @@ namespace UniTransfer
 
         private void configuraçõesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmConfig frmc = new frmConfig();
+            frmConfig frmc = new frmConfig(arquivoXML);
             frmc.Show();
         }
 

@@ -7,19 +7,19 @@ namespace UniTransfer.frm
 {
     public partial class frmConfig : Form
     {
-        public frmConfig()
-        {
-            InitializeComponent();
-        }
+        private readonly string strXMLArquivo;
 
         /// <summary>
-        /// Lists the settings saved by Form1.SalvarConfiguracoes, read from the same file
-        /// beside the executable.
+        /// Lists the settings saved by Form1.SalvarConfiguracoes in arquivoXML.
         /// </summary>
+        public frmConfig(string arquivoXML)
+        {
+            InitializeComponent();
+            strXMLArquivo = arquivoXML;
+        }
+
         private void frmConfig_Load(object sender, EventArgs e)
         {
-            string strXMLArquivo = Path.Combine(Application.StartupPath, "Configuracoes.xml");
-
             if (File.Exists(strXMLArquivo))
             {
                 foreach (XElement item in XElement.Load(strXMLArquivo).Element("Configuracoes").Elements())
